@@ -67,13 +67,11 @@ namespace MIBERA.Tests {
         }
 
         [Fact]
-        public void ManagerActivity_SkipsOtherPositions_AndTerminatesWhereNoManagerHoldsThePosition() {
-            var skipping = new Host("ctrlddlTaskIDValue=2");
-            skipping.Approve(2);
+        public void ManagerActivity_TerminatesWhereNoManagerHoldsThePosition() {
+            // Its skip of a manager of another position (BLEE, to CKING) is in the first-branch test's hand-overs.
             var failing = new Host("ctrlddlTaskIDValue=2", "ctrlDDLRequsetorNameValue=EWHITE");
             failing.Approve(2);
 
-            Assert.Equal("CKING", skipping.HandedTo.Last());
             Assert.Equal("terminated: No manager of EWHITE holds the position 342-Department Manager.", failing.End);
         }
 
