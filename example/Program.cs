@@ -11,26 +11,23 @@ namespace MIBERA.Example {
 
         public static int Main(string[] args) {
             var values = new Dictionary<string, string>();
+            bool valid = args.Length > 0;
             foreach (string pair in args.Skip(1)) {
                 int equals = pair.IndexOf('=');
                 if (equals < 1) {
-                    Console.Error.WriteLine(Usage);
-                    return 2;
+                    valid = false;
+                } else {
+                    values[pair.Substring(0, equals)] = pair.Substring(equals + 1);
                 }
-                values[pair.Substring(0, equals)] = pair.Substring(equals + 1);
             }
-            if (args.Length == 0 || !values.Remove("Initiator", out var initiator)) {
+            if (!valid || !values.Remove("Initiator", out var initiator)) {
                 Console.Error.WriteLine(Usage);
                 return 2;
             }
             var document = new PostedDocument(values);
             var service = new DocumentService(EmployeeDirectory.Read(args[0]), Console.Out);
-            var runtime = new WorkflowRuntime();
             string end = null;
-            runtime.WorkflowCompleted += (sender, e) => end = "completed";
-            runtime.WorkflowTerminated += (sender, e) => end = "terminated: " + e.Exception.Message;
-            runtime.AddService(service);
-            WorkflowInstance instance = Submit(runtime, initiator, document);
+            WorkflowInstance instance = Submit(service, initiator, document, outcome => end = outcome);
             string line;
             while (end == null && (line = Console.ReadLine()) != null) {
                 switch (line.Trim()) {
@@ -49,8 +46,13 @@ namespace MIBERA.Example {
             return 0;
         }
 
-        // Creates MyWorkflow for the submitted document, as btnSubmit does, and starts it.
-        public static WorkflowInstance Submit(WorkflowRuntime runtime, string initiator, IDocument document) {
+        // Creates MyWorkflow for the submitted document on a runtime that holds the service, as btnSubmit does,
+        // and starts it; ended gets "completed" or "terminated: <reason>" when the instance ends.
+        public static WorkflowInstance Submit(IDocumentService service, string initiator, IDocument document, Action<string> ended) {
+            var runtime = new WorkflowRuntime();
+            runtime.WorkflowCompleted += (sender, e) => ended("completed");
+            runtime.WorkflowTerminated += (sender, e) => ended("terminated: " + e.Exception.Message);
+            runtime.AddService(service);
             Guid instanceId = Guid.NewGuid();
             var arguments = new Dictionary<string, object> {
                 { "Initiator", initiator }, { "Document", document }, { "WFInstanceID", instanceId }

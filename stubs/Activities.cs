@@ -60,9 +60,6 @@ namespace System.Workflow.Activities {
 
         protected internal override ActivityExecutionStatus Execute(ActivityExecutionContext executionContext) {
             service = executionContext.GetService(InterfaceType);
-            if (service == null) {
-                throw new InvalidOperationException("The runtime holds no service that implements " + InterfaceType.FullName + ".");
-            }
             eventInfo = InterfaceType.GetEvent(EventName);
             MethodInfo onEvent = typeof(HandleExternalEventActivity).GetMethod(nameof(OnEvent), BindingFlags.NonPublic | BindingFlags.Instance);
             handler = Delegate.CreateDelegate(eventInfo.EventHandlerType, this, onEvent);

@@ -7,18 +7,12 @@ namespace System.Workflow.ComponentModel {
     using System.Workflow.Runtime;
 
     public sealed class DependencyProperty {
-        private DependencyProperty(Type propertyType) {
-            DefaultValue = propertyType.IsValueType ? Activator.CreateInstance(propertyType) : null;
-        }
-
-        internal object DefaultValue { get; }
-
         public static DependencyProperty Register(string name, Type propertyType, Type ownerType) {
-            return new DependencyProperty(propertyType);
+            return new DependencyProperty();
         }
     }
 
-    // Binds a property to the property named Path of the root activity named Name, read when the value is read.
+    // Binds a property to the property named Path of the root activity (Name), read when the value is read.
     public sealed class ActivityBind {
         public string Name { get; set; }
 
@@ -26,9 +20,6 @@ namespace System.Workflow.ComponentModel {
 
         internal object GetRuntimeValue(Activity activity) {
             Activity root = activity.Root;
-            if (root.Name != Name) {
-                throw new InvalidOperationException("The workflow " + root.Name + " is not the activity " + Name + " that the binding names.");
-            }
             return root.GetType().GetProperty(Path).GetValue(root);
         }
     }
@@ -56,7 +47,7 @@ namespace System.Workflow.ComponentModel {
                 return bind.GetRuntimeValue(this);
             }
             object value;
-            return values.TryGetValue(dependencyProperty, out value) ? value : dependencyProperty.DefaultValue;
+            return values.TryGetValue(dependencyProperty, out value) ? value : null;
         }
 
         public void SetValue(DependencyProperty dependencyProperty, object value) {
@@ -112,17 +103,12 @@ namespace System.Workflow.ComponentModel {
 
     public sealed class TerminateActivity : Activity {
         protected internal override ActivityExecutionStatus Execute(ActivityExecutionContext executionContext) {
-            throw new WorkflowTerminatedException(Name + " terminated the workflow.");
-        }
-    }
-
-    internal sealed class WorkflowTerminatedException : Exception {
-        internal WorkflowTerminatedException(string message) : base(message) {
+            throw new InvalidOperationException(Name + " terminated the workflow.");
         }
     }
 
     // What an activity sees of its instance while it runs; closing it hands on to what follows the activity.
-    public sealed class ActivityExecutionContext : IServiceProvider {
+    public sealed class ActivityExecutionContext {
         private readonly Action closed;
         private bool isClosed;
 
@@ -137,7 +123,7 @@ namespace System.Workflow.ComponentModel {
             return (T)GetService(typeof(T));
         }
 
-        public object GetService(Type serviceType) {
+        internal object GetService(Type serviceType) {
             return Instance.Runtime.GetService(serviceType);
         }
 

@@ -16,14 +16,8 @@ namespace System.Workflow.Activities.Rules {
             Activity root = activity.Root;
             Type type = root.GetType();
             using (var stream = type.Assembly.GetManifestResourceStream(type.FullName + ".rules")) {
-                if (stream == null) {
-                    throw new InvalidOperationException(type.Assembly.GetName().Name + " embeds no " + type.FullName + ".rules.");
-                }
                 XElement condition = XDocument.Load(stream).Descendants(Workflow + "RuleExpressionCondition")
-                    .SingleOrDefault(c => (string)c.Attribute("Name") == ConditionName);
-                if (condition == null) {
-                    throw new InvalidOperationException(type.FullName + ".rules holds no condition " + ConditionName + ".");
-                }
+                    .Single(c => (string)c.Attribute("Name") == ConditionName);
                 return (bool)Evaluate(Part(condition, "Expression"), root);
             }
         }

@@ -25,11 +25,7 @@ namespace System.Workflow.Runtime {
         public WorkflowInstance CreateWorkflow(Type workflowType, Dictionary<string, object> namedArgumentValues, Guid instanceId) {
             var workflow = (Activity)Activator.CreateInstance(workflowType);
             foreach (KeyValuePair<string, object> argument in namedArgumentValues) {
-                var property = workflowType.GetProperty(argument.Key);
-                if (property == null) {
-                    throw new ArgumentException(workflowType.Name + " has no public property " + argument.Key + ".", nameof(namedArgumentValues));
-                }
-                property.SetValue(workflow, argument.Value);
+                workflowType.GetProperty(argument.Key).SetValue(workflow, argument.Value);
             }
             return new WorkflowInstance(this, workflow, instanceId);
         }

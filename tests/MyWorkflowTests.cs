@@ -122,11 +122,7 @@ namespace MIBERA.Tests {
                 }
                 Document = new PostedDocument(values);
                 Service = new DocumentService(EmployeeDirectory.Read("employees.csv"), output);
-                var runtime = new WorkflowRuntime();
-                runtime.WorkflowCompleted += (sender, e) => End = "completed";
-                runtime.WorkflowTerminated += (sender, e) => End = "terminated: " + e.Exception.Message;
-                runtime.AddService(Service);
-                Instance = Program.Submit(runtime, "FBAKER", Document);
+                Instance = Program.Submit(Service, "FBAKER", Document, outcome => End = outcome);
             }
 
             public DocumentService Service { get; }
