@@ -90,10 +90,11 @@ namespace MIBERA.Tests {
             string[] args = new[] { "employees.csv", "Initiator=FBAKER" }.Concat(Form).ToArray();
 
             string[] waiting = RunExample(args, "approve\nmaybe\n");
-            string[] completed = RunExample(args, string.Concat(Enumerable.Repeat("approve\n", 20)));
+            string[] rejected = RunExample(args, "reject\n");
 
             Assert.Equal(new[] { "approve or reject", "waiting at MGREEN" }, waiting.Skip(2));
-            Assert.Equal("completed", completed.Last());
+            Assert.StartsWith("handed to FBAKER", rejected[1]);
+            Assert.StartsWith("terminated: ", rejected[2]);
         }
 
         private static string[] RunExample(string[] args, string input) {
