@@ -68,9 +68,6 @@ namespace System.Workflow.Activities {
             return ActivityExecutionStatus.Executing;
         }
 
-        protected virtual void OnInvoked(EventArgs e) {
-        }
-
         internal void Unsubscribe() {
             if (waiting != null) {
                 eventInfo.RemoveEventHandler(service, handler);
@@ -84,10 +81,7 @@ namespace System.Workflow.Activities {
                 return;
             }
             Unsubscribe();
-            context.Instance.Guard(() => {
-                OnInvoked(e);
-                context.CloseActivity();
-            });
+            context.Instance.Guard(context.CloseActivity);
         }
     }
 

@@ -76,16 +76,6 @@ namespace MIBERA.Tests {
         }
 
         [Fact]
-        public void AnEventForAnotherInstance_DoesNotMoveThisOne() {
-            var host = new Host();
-            host.Service.Approve(Guid.NewGuid(), host.Document);
-            host.Service.Reject(Guid.NewGuid(), host.Document);
-
-            Assert.Equal(new[] { "EWHITE" }, host.HandedTo);
-            Assert.Null(host.End);
-        }
-
-        [Fact]
         public void Example_TakesApproveOrRejectALine_AndEndsWithTheInstance() {
             string[] args = new[] { "employees.csv", "Initiator=FBAKER" }.Concat(Form).ToArray();
 

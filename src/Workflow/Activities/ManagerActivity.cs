@@ -28,8 +28,6 @@ namespace MIBERA.Workflow.Activities {
             if (manager == null) {
                 throw new InvalidOperationException("No manager of " + EmployeeUserName + " holds the position " + Position + ".");
             }
-            ManagerUserName = manager.UserName;
-            ManagerEmail = manager.Email;
             RootWorkflow.HandOver(executionContext, this, manager.UserName, manager.Name, manager.Email);
             return ActivityExecutionStatus.Closed;
         }
