@@ -29,8 +29,7 @@ namespace System.Workflow.Activities {
     // Waits on the first activity of every branch at once; the branch whose event comes first runs on, the others are dropped.
     public sealed class ListenActivity : CompositeActivity {
         protected internal override ActivityExecutionStatus Execute(ActivityExecutionContext executionContext) {
-            foreach (EventDrivenActivity branch in Activities) {
-                EventDrivenActivity chosen = branch;
+            foreach (EventDrivenActivity chosen in Activities) {
                 executionContext.Run(chosen.Activities[0], () => {
                     foreach (EventDrivenActivity other in Activities) {
                         if (other != chosen) {
